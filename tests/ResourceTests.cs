@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -6,27 +7,25 @@ using Xunit;
 
 namespace NntpClientLib.Tests {
     public class ResourceTests {
-        private static string ResxText(string key) {
-            return XDocument.Load("Resource.resx").Root.Elements("data")
-                .Single(d => (string)d.Attribute("name") == key).Element("value").Value;
-        }
+        private static readonly Dictionary<string, string> ResxText = XDocument.Load("Resource.resx").Root
+            .Elements("data").ToDictionary(d => (string)d.Attribute("name"), d => d.Element("value").Value);
 
         [Fact]
         public void EachErrorMessageReturnsTheTextOfItsOwnKey() {
-            var properties = typeof(Resource).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(p => p.Name.StartsWith("ErrorMessage")).ToList();
-            Assert.Equal(23, properties.Count);
-            foreach (var property in properties) {
-                Assert.Equal(ResxText(property.Name), (string)property.GetValue(null));
+            var messages = typeof(Resource).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(p => p.Name.StartsWith("ErrorMessage")).ToDictionary(p => p.Name, p => (string)p.GetValue(null));
+            Assert.Equal(23, messages.Count);
+            foreach (var message in messages) {
+                Assert.Equal(ResxText[message.Key], message.Value);
             }
-            Assert.Equal(23, properties.Select(p => p.GetValue(null)).Distinct().Count());
+            Assert.Equal(23, messages.Values.Distinct().Count());
         }
 
         [Fact]
         public void CultureWithoutResourcesFallsBackToNeutralText() {
             Resource.Culture = new CultureInfo("fr-FR");
             try {
-                Assert.Equal(ResxText("ErrorMessage01"), Resource.ErrorMessage01);
+                Assert.Equal(ResxText["ErrorMessage01"], Resource.ErrorMessage01);
             } finally {
                 Resource.Culture = null;
             }
