@@ -18,7 +18,7 @@ namespace NntpClientLib.Tests {
             foreach (var message in messages) {
                 Assert.Equal(ResxText[message.Key], message.Value);
             }
-            Assert.Equal(23, messages.Values.Distinct().Count());
+            Assert.Equal(messages.Count, messages.Values.Distinct().Count());
         }
 
         [Fact]
